@@ -9,6 +9,11 @@ namespace Telerik.Windows.Controls
     public class RadTreeView : TreeView
     {
         /// <summary>
+        /// whether each item shows a check box for its check state
+        /// </summary>
+        public bool IsOptionElementsEnabled { get; set; }
+
+        /// <summary>
         /// expand every item and its descendants
         /// </summary>
         public void ExpandAll()
